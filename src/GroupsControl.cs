@@ -292,4 +292,8 @@ namespace O8XEditor
         public event GroupRemovedHandler GroupRemoved;
         public event GroupRenamedHandler GroupRenamed;
     }
+
+    public delegate void GroupAddedHandler(object sender, string name);
+    public delegate void GroupRemovedHandler(object sender, string name);
+    public delegate void GroupRenamedHandler(object sender, string oldName, string newName);
 }
