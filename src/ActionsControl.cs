@@ -133,7 +133,7 @@ namespace O8XEditor
 			{
 				if(this.treeViewActions.SelectedNode.Parent != null && this.treeViewActions.SelectedNode.Parent.Nodes.Count == 1)
 					this.treeViewActions.SelectedNode.Parent.ImageIndex = 1;
-				this.treeViewActions.Nodes.Remove(this.treeViewActions.SelectedNode);
+				this.treeViewActions.SelectedNode.Remove();
 				groupBoxActionDetails.Enabled = this.treeViewActions.SelectedNode != null;
 			}
 			if(this.treeViewActions.Nodes.Count == 0)
@@ -191,7 +191,7 @@ namespace O8XEditor
 			{
 				TreeNode parent = node.Parent;
 				TreeNodeCollection nodes = parent.Parent != null ? parent.Parent.Nodes : this.treeViewActions.Nodes;
-				nodes.Remove(node);
+				node.Remove();
 				nodes.Insert(parent.Index, node);
 				this.treeViewActions.SelectedNode = node;
 				if(parent.Nodes.Count == 0)

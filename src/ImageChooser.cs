@@ -123,6 +123,7 @@ namespace O8XEditor
                         return null;
                     }
                 }
+                result.Directory.Create();
                 fi.CopyTo(result.FullName, true);
             }
             else {

@@ -250,7 +250,7 @@ namespace O8XEditor
         {
             if (sender == groupsPlayer)
             {
-                foreach (DataGridViewRow row in dataGridViewDeckSections.Rows)
+                foreach (DataGridViewRow row in new System.Collections.ArrayList(dataGridViewDeckSections.Rows))
                 {
                     if ((string)row.Cells[1].Value == name)
                     {
@@ -261,7 +261,7 @@ namespace O8XEditor
             }
             else if (sender == groupsShared)
             {
-                foreach (DataGridViewRow row in this.dataGridViewSharedDeckSections.Rows)
+                foreach (DataGridViewRow row in new System.Collections.ArrayList(this.dataGridViewSharedDeckSections.Rows))
                 {
                     if ((string)row.Cells[1].Value == name)
                     {
@@ -512,6 +512,7 @@ namespace O8XEditor
             string oldScriptPath = null;
             string newScriptPath = null;
             int i = 1;
+            Directory.CreateDirectory(Path.GetDirectoryName(filePath));
             do
             {
                 oldScriptPath = newScriptPath;
@@ -570,6 +571,7 @@ namespace O8XEditor
                             return;
                         }
                     }
+                    scriptIntoProject.Directory.Create();
                     fileInfo.CopyTo(scriptIntoProject.FullName, true);
                     fileInfo = scriptIntoProject;
                 }

@@ -310,6 +310,17 @@ namespace O8XEditor
             UpdatePositionLabel();
         }
 
+        private void buttonNavNew_Click(object sender, EventArgs e)
+        {
+            // Keeps the current card's edits, then shows the blank slot past the end.
+            if (this.currentCard == this.cards.Count) this.SaveNewCard();
+            else this.SaveCardData();
+            this.currentCard = this.cards.Count;
+            this.LoadAndDisplayCardData();
+
+            UpdatePositionLabel();
+        }
+
         private void buttonNavDelete_Click(object sender, EventArgs e)
         {
             if (this.currentCard < this.cards.Count)
@@ -651,6 +662,7 @@ namespace O8XEditor
             this.buttonNavNew.Size = new System.Drawing.Size(23, 23);
             this.buttonNavNew.TabIndex = 2;
             this.buttonNavNew.UseVisualStyleBackColor = true;
+            this.buttonNavNew.Click += new System.EventHandler(this.buttonNavNew_Click);
             // 
             // buttonNavLast
             // 

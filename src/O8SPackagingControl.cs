@@ -84,9 +84,9 @@ namespace O8XEditor {
       O8SPick pick;
       O8SOptionList choose;
       foreach (TreeNode partNode in nodes) { 
-        partData = lookupPackage[partNode];
         switch (partNode.ImageIndex) { 
           case 2:
+            partData = lookupPackage[partNode];
             pick = new O8SPick();
             pick.Quantity = partData[0];
             pick.FilterKey = partData[1];

@@ -72,6 +72,7 @@ namespace O8XEditor.Controls {
                         return;
                     }
                     // Overwrite is true so that a Yes answer replaces the existing file.
+                    decksFolder.Create();
                     file.CopyTo(newFile.FullName, true);
                 }
 
