@@ -42,6 +42,15 @@ namespace O8XEditor.Tests
             });
         }
 
+        /// <summary>
+        /// Selects the panel's node in the game tree, as the user does before using the panel.
+        /// </summary>
+        private void Show(string node)
+        {
+            TreeView tree = Priv.Get<TreeView>(control, "treeViewO8G");
+            tree.SelectedNode = tree.Nodes.Find(node, true).Single();
+        }
+
         private FileInfo Related(string id)
         {
             return project.Package.GetRelatedFile(project.GameDefinitionFile, id);
@@ -172,6 +181,134 @@ namespace O8XEditor.Tests
             var draw = (O8GCardAction)more.Actions[1];
             Assert.Equal(new object[] { "Draw", true, "D", "draw", "drawMany" },
                 new object[] { draw.Menu, draw.IsDefault, draw.Shortcut, draw.Execute, draw.BatchExecute });
+        }
+    
+        private static object[] Groups(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value).ToArray();
+        }
+
+        [Fact]
+        public void PlayerGroupsAddRenameAndRemoveFollowInTheDeckSections()
+        {
+            Show("NodePlayerGroups");
+            var groups = Priv.Get<GroupsControl>(control, "groupsPlayer");
+            TreeView tree = Priv.Get<TreeView>(groups, "treeViewGroups");
+            DataGridView deck = Priv.Get<DataGridView>(control, "dataGridViewDeckSections");
+            var column = Priv.Get<DataGridViewComboBoxColumn>(control, "ColumnDeckSectionGroup");
+
+            Priv.Click(groups, "buttonGroupAdd_Click");
+            Assert.Contains("Group1", column.Items.Cast<string>());
+
+            tree.SelectedNode = Node(tree.Nodes, "Hand");
+            Priv.Get<TextBox>(groups, "textBoxGroupName").Text = "Cards";
+            tree.SelectedNode = Node(tree.Nodes, "Deck");
+            Assert.Equal(new object[] { "Deck", "Cards", "Deck" }, Groups(deck));
+
+            Priv.Click(groups, "buttonRemove_Click");
+            Assert.Equal(new object[] { "Cards" }, Groups(deck));
+            Assert.Equal(new[] { "Cards", "Group1" }, column.Items.Cast<string>().OrderBy(n => n));
+        }
+
+        [Fact]
+        public void GroupDetailsIconAndActionsAreSaved()
+        {
+            Show("NodePlayerGroups");
+            var groups = Priv.Get<GroupsControl>(control, "groupsPlayer");
+            TreeView tree = Priv.Get<TreeView>(groups, "treeViewGroups");
+            tree.SelectedNode = Node(tree.Nodes, "Deck");
+            Priv.Click(groups, "buttonUp_Click");
+            Priv.Get<ComboBox>(groups, "comboBoxGroupType").SelectedItem = "Hand";
+            Priv.Get<CheckBox>(groups, "checkBoxGroupOrdered").Checked = true;
+            Priv.Get<NumericUpDown>(groups, "nudGroupWidth").Value = 50;
+            ChooseImage(() => Priv.Click(groups, "ButtonChangeIconClick"));
+            var actions = Priv.Get<ActionsControl>(groups, "actionsGroup");
+            Priv.Click(actions, "buttonAddAfter_Click");
+            control.SaveChanges();
+
+            var saved = (O8GHand)project.Game.Player.Groups[0];
+            Assert.Equal(new object[] { "Deck", true, 50 }, new object[] { saved.Name, saved.Ordered, saved.Width });
+            Assert.Equal(Path.Combine(s.Game, "groups", "pic.png"), Related(saved.Icon).FullName);
+            Assert.Equal("Action1", saved.Actions.Single().Menu);
+            Assert.Equal("Hand", project.Game.Player.Groups[1].Name);
+        }
+
+        [Fact]
+        public void SharedGroupsAreStandardAndTheirRemovalClearsTheSharedDeck()
+        {
+            Show("NodeSharedGroups");
+            var groups = Priv.Get<GroupsControl>(control, "groupsShared");
+            TreeView tree = Priv.Get<TreeView>(groups, "treeViewGroups");
+            Assert.False(Priv.Get<ComboBox>(groups, "comboBoxGroupType").Enabled);
+            Priv.Click(groups, "buttonGroupAdd_Click");
+            tree.SelectedNode = Node(tree.Nodes, "Pile");
+            Priv.Click(groups, "buttonRemove_Click");
+            Assert.Empty(Groups(Priv.Get<DataGridView>(control, "dataGridViewSharedDeckSections")));
+            control.SaveChanges();
+            Assert.Equal("Group1", project.Game.Shared.Groups.Single().Name);
+            Assert.Empty(project.Game.SharedDeck.Sections);
+        }
+
+        [Fact]
+        public void DeckSectionsAreSaved()
+        {
+            Priv.Get<DataGridView>(control, "dataGridViewDeckSections").Rows.Add("Sideboard", "Hand");
+            Priv.Get<DataGridView>(control, "dataGridViewSharedDeckSections").Rows[0].Cells[0].Value = "Shared";
+            control.SaveChanges();
+            O8GSection added = project.Game.Deck.Sections.Last();
+            Assert.Equal(new[] { "Sideboard", "Hand" }, new[] { added.Name, added.Group });
+            Assert.Equal("Shared", project.Game.SharedDeck.Sections.Single().Name);
+        }
+
+        [Fact]
+        public void ScriptsAreAddedIntoANewFolderEditedAndWrittenBack()
+        {
+            Directory.Delete(Path.Combine(s.Game, "scripts"), true);
+            Priv.Click(control, "ButtonScriptAddClick");
+            Priv.Click(control, "ButtonScriptAddClick");
+            ListBox list = Priv.Get<ListBox>(control, "listBoxScripts");
+            var editor = Priv.Get<ScintillaNet.Scintilla>(control, "scintilla1");
+            Assert.Equal(new[] { "r2", "r3", "r4" }, list.Items.Cast<string>());
+
+            list.SelectedItem = "r3";
+            editor.Text = "x = 1";
+            list.SelectedItem = "r4";
+            editor.Text = "y = 2";
+            control.SaveChanges();
+            Assert.Equal("x = 1", File.ReadAllText(Related("r3").FullName));
+            Assert.Equal("y = 2", File.ReadAllText(Path.Combine(s.Game, "scripts", "scripts2.py")));
+            Assert.Equal(new[] { "r2", "r3", "r4" }, project.Game.Scripts.ScriptSources.Select(x => x.Source));
+        }
+
+        [Fact]
+        public void EnterKeepsTheLeadingTabsOfThePreviousLine()
+        {
+            ListBox list = Priv.Get<ListBox>(control, "listBoxScripts");
+            var editor = Priv.Get<ScintillaNet.Scintilla>(control, "scintilla1");
+            list.SelectedItem = "r2";
+            editor.Text = "def f():\n\t\tpass";
+            editor.CurrentPos = editor.Text.Length;
+            Priv.Call(editor, "OnKeyPress", new KeyPressEventArgs('\r'));
+            editor.SelectedText = "\n";
+            Assert.Equal("def f():\n\t\tpass\n\t\t", editor.Text);
+            Assert.Equal(editor.Text.Length, editor.CurrentPos);
+        }
+
+        [Fact]
+        public void ScriptImportCopiesIntoTheProjectAndDeleteRemovesIt()
+        {
+            string outside = s.Write("outside/extra.py", "z = 3");
+            Modal.OpenFile(outside, () => Priv.Click(control, "ButtonScriptImportClick"));
+            ListBox list = Priv.Get<ListBox>(control, "listBoxScripts");
+            Assert.Equal("r3", list.Items[1]);
+            string copy = Path.Combine(s.Game, "scripts", "extra.py");
+            Assert.Equal(copy, Related("r3").FullName);
+
+            list.SelectedItem = "r3";
+            Modal.Answer(DialogResult.Yes, () => Priv.Click(control, "ButtonScriptDeleteClick"));
+            Assert.False(File.Exists(copy));
+            Assert.Null(Related("r3"));
+            Assert.Equal(new[] { "r2" }, list.Items.Cast<string>());
         }
     }
 }

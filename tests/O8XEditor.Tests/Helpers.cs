@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using O8XEditor;
@@ -119,18 +120,35 @@ namespace O8XEditor.Tests
     {
         public static void Answer(DialogResult result, Action action, Action<Form> prepare = null)
         {
+            Respond(action, form =>
+            {
+                if (prepare != null) prepare(form);
+                form.DialogResult = result;
+            });
+        }
+
+        /// <summary>
+        /// Types the path into the file dialog that the action opens, and clicks "Open".
+        /// </summary>
+        public static void OpenFile(string path, Action action)
+        {
+            Respond(action, form =>
+            {
+                form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
+        }
+
+        private static void Respond(Action action, Action<Form> respond)
+        {
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms)
+                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (modal != null)
                 {
-                    if (form.Modal)
-                    {
-                        timer.Stop();
-                        if (prepare != null) prepare(form);
-                        form.DialogResult = result;
-                        return;
-                    }
+                    timer.Stop();
+                    respond(modal);
                 }
             };
             timer.Start();
