@@ -298,6 +298,7 @@ namespace O8XEditor.Tests
         public void ScriptImportCopiesIntoTheProjectAndDeleteRemovesIt()
         {
             string outside = s.Write("outside/extra.py", "z = 3");
+            Directory.Delete(Path.Combine(s.Game, "scripts"), true);
             Modal.OpenFile(outside, () => Priv.Click(control, "ButtonScriptImportClick"));
             ListBox list = Priv.Get<ListBox>(control, "listBoxScripts");
             Assert.Equal("r3", list.Items[1]);
