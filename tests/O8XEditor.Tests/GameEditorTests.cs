@@ -34,12 +34,7 @@ namespace O8XEditor.Tests
         /// </summary>
         private void ChooseImage(Action action)
         {
-            string outside = s.Image("outside/pic.png");
-            Modal.Answer(DialogResult.OK, action, chooser =>
-            {
-                Priv.Get<RadioButton>(chooser, "radioButtonImport").Checked = true;
-                Priv.Set(chooser, "filename", outside);
-            });
+            Modal.ChooseImage(s.Image("outside/pic.png"), action);
         }
 
         /// <summary>

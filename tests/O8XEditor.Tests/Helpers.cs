@@ -128,6 +128,18 @@ namespace O8XEditor.Tests
         }
 
         /// <summary>
+        /// Answers the ImageChooser that the action opens with an image imported from the given file.
+        /// </summary>
+        public static void ChooseImage(string image, Action action)
+        {
+            Answer(DialogResult.OK, action, chooser =>
+            {
+                Priv.Get<RadioButton>(chooser, "radioButtonImport").Checked = true;
+                Priv.Set(chooser, "filename", image);
+            });
+        }
+
+        /// <summary>
         /// Types the path into the file dialog that the action opens, and clicks "Open".
         /// </summary>
         public static void OpenFile(string path, Action action)
