@@ -34,7 +34,7 @@ namespace ScintillaNet
 		public MarginCollection Margins { get; private set; }
 		public Scrolling Scrolling { get; private set; }
 		public StyleCollection Styles { get; private set; }
-		public LineCollection Lines { get; private set; }
+		public new LineCollection Lines { get; private set; }
 
 		/// <summary>
 		/// The caret's position in the text.
