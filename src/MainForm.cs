@@ -46,7 +46,7 @@ namespace O8XEditor
         public void ImportPackage(string packageFile, string folder)
         {
             Zipper.UnPack(packageFile, folder);
-            OpcPackageStructure package = this.OpenPackage(new DirectoryInfo(folder).FullName);
+            OpcPackageStructure package = this.OpenPackage(folder);
             foreach (OpcRelationship rel in package.GetRelationships(string.Empty).Relationships)
             {
                 if (rel.Target.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))

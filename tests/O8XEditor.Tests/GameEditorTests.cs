@@ -156,8 +156,8 @@ namespace O8XEditor.Tests
             Priv.Click(actions, "buttonAddAfter_Click");     // Tap > Action1, Action2
             tree.SelectedNode = Node(tree.Nodes, "Tap", "Action2");
             Priv.Click(actions, "buttonUp_Click");           // Tap > Action2, Action1
-            Priv.Click(actions, "buttonOut_Click");          // Action2, Tap > Action1
-            Priv.Click(actions, "buttonDown_Click");         // Tap > Action1, Action2
+            Priv.Click(actions, "buttonOut_Click");          // Action2; Tap > Action1
+            Priv.Click(actions, "buttonDown_Click");         // Tap > Action1; Action2
             Assert.Equal(new[] { "Tap", "Action2", "More" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
             Priv.Click(actions, "buttonIn_Click");           // Tap, More > Flip, Action2
             Assert.Equal(new[] { "Flip", "Action2" }, Node(tree.Nodes, "More").Nodes.Cast<TreeNode>().Select(n => n.Text));
