@@ -87,6 +87,8 @@ namespace O8XEditor
 		public void SetActions(List <O8GBaseAction> actions)
 		{
 			this.actionslist = actions;
+			this.treeViewActions.SelectedNode = null;
+			this.groupBoxActionDetails.Enabled = false;
 			this.LoadActions(this.treeViewActions.Nodes, actions);
 		}
 

@@ -59,7 +59,8 @@ namespace O8XEditor
 
         private void ImageChooserFormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.filename == null && this.DialogResult != DialogResult.Cancel) {
+            bool chosen = this.radioButtonReuse.Checked ? this.listViewImages.SelectedIndices.Count != 0 : this.filename != null;
+            if (!chosen && this.DialogResult != DialogResult.Cancel) {
                 e.Cancel = true;
             }
         }
@@ -99,7 +100,7 @@ namespace O8XEditor
                 string.Concat(
                     package.Location.FullName, System.IO.Path.DirectorySeparatorChar, subfolder));
 
-            var fi = new System.IO.FileInfo(this.filename);
+            var fi = new System.IO.FileInfo(this.SelectedFile.filename);
 
             System.IO.FileInfo result;
             if (!dir.GetCommonParentDirectory(fi.Directory).FullName.Equals(dir.FullName)) {

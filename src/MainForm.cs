@@ -99,6 +99,8 @@ namespace O8XEditor
             TabPage tab = this.tabControlProjects.SelectedTab;
             if (tab == null) return;
             DataStorage.Projects.Remove(tab);
+            // Takes the focus out of the tab first: Mono fails to move it while the tab is removed.
+            this.ActiveControl = this.tabControlProjects;
             this.tabControlProjects.TabPages.Remove(tab);
             tab.Dispose();
         }

@@ -127,7 +127,7 @@ namespace O8XEditor
                 this.dataGridViewDeckSections.Rows.Add(new object[] { section.Name, section.Group });
             }
             this.dataGridViewSharedDeckSections.Rows.Clear();
-            this.checkBoxSharedDeckEnabled.Checked = (data.SharedDeck != null);
+            this.checkBoxSharedDeckEnabled.Checked = (data.SharedDeck.Sections.Count != 0);
             if (data.SharedDeck != null)
             {
                 foreach (O8GSection section in data.SharedDeck.Sections)
@@ -206,7 +206,7 @@ namespace O8XEditor
                 data.SharedDeck.Sections.Clear();
                 foreach (DataGridViewRow row in this.dataGridViewSharedDeckSections.Rows)
                 {
-                    if (!row.IsNewRow)
+                    if (!row.IsNewRow && this.checkBoxSharedDeckEnabled.Checked)
                     {
                         O8GSection section = new O8GSection();
                         section.Name = (string)row.Cells[0].Value;

@@ -75,6 +75,20 @@ namespace O8XEditor.Tests
         }
 
         [Fact]
+        public void ImageChooserTakesTheSelectedInternalImageOnlyWhenOneIsSelected()
+        {
+            PictureBox picture = Priv.Get<PictureBox>(control, "pictureBoxCardBack");
+            picture.Image = null;
+            Modal.Answer(DialogResult.OK, () => Priv.Click(control, "ButtonCardChangeBackClick"),
+                chooser => Priv.Get<ListView>(chooser, "listViewImages").SelectedIndices.Clear());
+            Assert.Null(picture.Image);
+
+            Modal.Answer(DialogResult.OK, () => Priv.Click(control, "ButtonCardChangeBackClick"));
+            Assert.NotNull(picture.Image);
+            Assert.Equal(Path.Combine(s.Game, "card", "back.png"), Related(project.Game.Card.Back).FullName);
+        }
+
+        [Fact]
         public void IntegerPropertyLosesItsTextKind()
         {
             DataGridViewRow row = Priv.Get<DataGridView>(control, "dataGridViewCardProperties").Rows[1];
@@ -229,6 +243,27 @@ namespace O8XEditor.Tests
         }
 
         [Fact]
+        public void PickingAnotherGroupLeavesNoActionSelected()
+        {
+            Show("NodePlayerGroups");
+            var groups = Priv.Get<GroupsControl>(control, "groupsPlayer");
+            TreeView tree = Priv.Get<TreeView>(groups, "treeViewGroups");
+            var actions = Priv.Get<ActionsControl>(groups, "actionsGroup");
+            TreeView actionTree = Priv.Get<TreeView>(actions, "treeViewActions");
+            tree.SelectedNode = Node(tree.Nodes, "Hand");
+            actionTree.SelectedNode = Node(actionTree.Nodes, "Play", "Face up");
+            tree.SelectedNode = Node(tree.Nodes, "Deck");
+            Assert.Null(actionTree.SelectedNode);
+            Assert.False(Priv.Get<GroupBox>(actions, "groupBoxActionDetails").Enabled);
+
+            Priv.Click(actions, "buttonAddAfter_Click");
+            Assert.Equal("Action1", actionTree.Nodes.Cast<TreeNode>().Single().Text);
+            control.SaveChanges();
+            Assert.Equal("Action1", project.Game.Player.Groups[1].Actions.Single().Menu);
+            Assert.Equal("Face up", ((O8GActionSubMenu)project.Game.Player.Groups[0].Actions.Single()).Actions.Single().Menu);
+        }
+
+        [Fact]
         public void SharedGroupsAreStandardAndTheirRemovalClearsTheSharedDeck()
         {
             Show("NodeSharedGroups");
@@ -253,6 +288,19 @@ namespace O8XEditor.Tests
             O8GSection added = project.Game.Deck.Sections.Last();
             Assert.Equal(new[] { "Sideboard", "Hand" }, new[] { added.Name, added.Group });
             Assert.Equal("Shared", project.Game.SharedDeck.Sections.Single().Name);
+        }
+
+        [Fact]
+        public void SharedDeckIsWrittenOnlyWhileItsBoxIsTicked()
+        {
+            var box = Priv.Get<CheckBox>(control, "checkBoxSharedDeckEnabled");
+            Assert.True(box.Checked);
+            box.Checked = false;
+            form.SaveCurrentProject();
+            Assert.DoesNotContain("sharedDeck", File.ReadAllText(s.GameXml));
+            form.CloseCurrentProject();
+            form.OpenGameProject(s.GameXml);
+            Assert.False(Priv.Get<CheckBox>(MainFormTests.Current<O8GControl>(form), "checkBoxSharedDeckEnabled").Checked);
         }
 
         [Fact]

@@ -35,7 +35,8 @@ namespace O8XEditor.Tests
                 + "<card back=\"r1\" width=\"60\" height=\"84\"><property name=\"Cost\" type=\"Integer\" /><property name=\"Text\" type=\"String\" textKind=\"Free\" /></card>"
                 + "<table name=\"Table\" visibility=\"undefined\" width=\"640\" height=\"480\"><cardaction menu=\"Tap\" default=\"true\" execute=\"tap\" />"
                 + "<cardactions menu=\"More\"><cardaction menu=\"Flip\" execute=\"flip\" /></cardactions></table>"
-                + "<player summary=\"{#Hand}\"><hand name=\"Hand\" visibility=\"me\" /><group name=\"Deck\" visibility=\"none\" /><counter name=\"Score\" default=\"20\" /></player>"
+                + "<player summary=\"{#Hand}\"><hand name=\"Hand\" visibility=\"me\"><groupactions menu=\"Play\"><groupaction menu=\"Face up\" execute=\"up\" /></groupactions></hand>"
+                + "<group name=\"Deck\" visibility=\"none\" /><counter name=\"Score\" default=\"20\" /></player>"
                 + "<shared><group name=\"Pile\" visibility=\"all\" /></shared>"
                 + "<deck><section name=\"Main\" group=\"Deck\" /><section name=\"Side\" group=\"Hand\" /><section name=\"Extra\" group=\"Deck\" /></deck>"
                 + "<sharedDeck><section name=\"Common\" group=\"Pile\" /></sharedDeck>"
@@ -151,16 +152,25 @@ namespace O8XEditor.Tests
             });
         }
 
+        /// <summary>
+        /// Runs the action, answers the first modal form it opens, and cancels that form if the answer left it open.
+        /// </summary>
         private static void Respond(Action action, Action<Form> respond)
         {
             var timer = new Timer { Interval = 100 };
+            Form answered = null;
             timer.Tick += delegate
             {
                 Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (modal != null)
+                if (modal != null && answered == null)
+                {
+                    answered = modal;
+                    respond(modal);
+                }
+                else if (modal != null && modal == answered)
                 {
                     timer.Stop();
-                    respond(modal);
+                    modal.DialogResult = DialogResult.Cancel;
                 }
             };
             timer.Start();

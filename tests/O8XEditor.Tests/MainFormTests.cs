@@ -126,16 +126,25 @@ namespace O8XEditor.Tests
         }
 
         [Fact]
-        public void CloseRemovesTheTabAndItsProject()
+        public void CloseAfterTypingRemovesTheTabAndItsProject()
         {
             using (var s = new Sample())
             using (var form = new MainForm())
             {
                 form.Show();
                 form.OpenGameProject(s.GameXml);
+                form.OpenSetProject(s.SetXml);
+                var general = Priv.Get<O8SGeneralControl>(Current<O8SControl>(form), "o8SGeneralControl1");
+                Assert.True(Priv.Get<TextBox>(general, "textBoxName").Focus());
+                form.CloseCurrentProject();
+                Assert.Equal("Sample Game", Tabs(form).SelectedTab.Text);
+
+                Assert.True(Priv.Get<TextBox>(Current<O8GControl>(form), "textBoxGameName").Focus());
                 form.CloseCurrentProject();
                 Assert.Empty(DataStorage.Projects);
                 Assert.Empty(Tabs(form).TabPages);
+                form.OpenGameProject(s.GameXml);
+                Assert.Equal("Sample Game", Tabs(form).SelectedTab.Text);
             }
         }
 
