@@ -145,9 +145,9 @@ namespace O8XEditor
 		private void buttonAddAfter_Click(object sender, System.EventArgs e)
 		{
 			if(this.treeViewActions.SelectedNode != null && this.treeViewActions.SelectedNode.Parent != null)
-				this.treeViewActions.SelectedNode.Parent.Nodes.Add(this.MakeNewNode());
+				this.treeViewActions.SelectedNode.Parent.Nodes.Insert(this.treeViewActions.SelectedNode.Index + 1, this.MakeNewNode());
 			else
-				this.treeViewActions.Nodes.Add(this.MakeNewNode());
+				this.treeViewActions.Nodes.Insert(this.treeViewActions.SelectedNode != null ? this.treeViewActions.SelectedNode.Index + 1 : this.treeViewActions.Nodes.Count, this.MakeNewNode());
 		}
 
 		private void buttonAddChild_Click(object sender, System.EventArgs e)

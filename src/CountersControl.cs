@@ -24,7 +24,9 @@ namespace O8XEditor {
 				if (row.Cells[1].Value is int) {
 					counter.DefaultValue = (int)row.Cells[1].Value;
 				} else {
-					counter.DefaultValue = int.Parse((string)row.Cells[1].Value);
+					int value;
+					int.TryParse((string)row.Cells[1].Value, out value);
+					counter.DefaultValue = value;
 				}
 				counter.Reset = row.Cells[2].Value != null ? (bool)row.Cells[2].Value : false;
 				counter.Icon = (string)row.Cells[3].Value;

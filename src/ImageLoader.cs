@@ -36,7 +36,7 @@ namespace O8XEditor
 
         public static Image ImageFromFile(FileInfo fi)
         {
-            if (RedExt.Contains(fi.Extension)) {
+            if (RedExt.Contains(fi.Extension.ToLowerInvariant())) {
                 return HdPhotoLoader.BitmapFromUri(fi.FullName);
             }
             else {

@@ -154,7 +154,8 @@ namespace O8XEditor
             data.Version = this.textBoxGameVersion.Text;
             data.OctgnVersion = this.textBoxOctgnVersion.Text;
             data.MarkerSize = (int)this.nudMarkerSize.Value;
-            data.Id = new Guid(this.textBoxGameGuid.Text);
+            Guid id;
+            if (Guid.TryParse(this.textBoxGameGuid.Text, out id)) data.Id = id;
             //
             data.Card.Width = (int)this.nudCardWidth.Value;
             data.Card.Height = (int)this.nudCardHeight.Value;
@@ -426,6 +427,7 @@ namespace O8XEditor
             this.groupBoxSourceCode.Enabled = enableCode;
             if (!enableCode)
             {
+                this.currentScript = null;
                 this.scintilla1.Text = string.Empty;
             }
             // then read the new selected script

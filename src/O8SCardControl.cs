@@ -52,6 +52,7 @@ namespace O8XEditor
                 this.lastGuid = null;
                 this.textBoxGuid.Text = string.Empty;
                 this.textBoxName.Text = string.Empty;
+                this.pictureBox1.Image = null;
             }
             else
             {
@@ -198,8 +199,9 @@ namespace O8XEditor
         {
             var card = this.cards[this.currentCard];
             card.Name = this.textBoxName.Text;
-            // The text is parsed straight into the card's Id field.
-            GuidExt.TryParse(this.textBoxGuid.Text, out card.Id);
+            // The card keeps its id unless the text parses.
+            Guid id;
+            if (GuidExt.TryParse(this.textBoxGuid.Text, out id)) card.Id = id;
 
             for (var i = 0; i < this.fields.Length; i++)
             {
@@ -325,6 +327,8 @@ namespace O8XEditor
         {
             if (this.currentCard < this.cards.Count)
             {
+                // The picture is registered under the id the GUID box last moved it to, else under the card's id.
+                this.project.Package.UnregisterRelatedFile(project.SetDefinitionFile, OPC.OpcPackageStructure.GetOpcIdFromGuid(this.lastGuid ?? this.cards[this.currentCard].Id, "C"));
                 this.cards.RemoveAt(this.currentCard);
                 // Example: deleting index 2 of 3 leaves Count 2 and index min(2,1)=1. Deleting the
                 // only card gives index 0, which equals Count, so the blank slot is shown.

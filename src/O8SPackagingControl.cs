@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Extensions.System;
 namespace O8XEditor {
   public partial class O8SPackagingControl : UserControl {
 
@@ -73,7 +74,7 @@ namespace O8XEditor {
         packData = lookupPackage[packNode];
         pack = new O8SPack();
         pack.Name = packData[0];
-        pack.Id = new Guid(packData[1]);
+        GuidExt.TryParse(packData[1], out pack.Id);
         data.Add(pack);
         SaveBasePickData(pack.Children, packNode.Nodes);
       }
@@ -86,7 +87,7 @@ namespace O8XEditor {
       foreach (TreeNode partNode in nodes) { 
         switch (partNode.ImageIndex) { 
           case 2:
-            partData = lookupPackage[partNode];
+            if (!lookupPackage.TryGetValue(partNode, out partData)) { partData = new[] { string.Empty, string.Empty, string.Empty }; }
             pick = new O8SPick();
             pick.Quantity = partData[0];
             pick.FilterKey = partData[1];
@@ -104,11 +105,12 @@ namespace O8XEditor {
 
     private void SaveChooseData(O8SOptionList choose, TreeNodeCollection nodes) { 
       string[] chooseData;
+      double probability;
       O8SOption option;
       foreach (TreeNode partNode in nodes) { 
-        chooseData = lookupPackage[partNode];
+        if (!lookupPackage.TryGetValue(partNode, out chooseData)) { chooseData = new[] { string.Empty }; }
         option = new O8SOption();
-        option.Probablility = (double.Parse(chooseData[0]))/100; 
+        if (double.TryParse(chooseData[0], out probability)) { option.Probablility = probability/100; }
         choose.Options.Add(option);
         SaveBasePickData(option.Children, partNode.Nodes);
       }
@@ -146,7 +148,7 @@ namespace O8XEditor {
 
     private void buttonAddPick_Click(object sender, EventArgs e) { 
       var parent = treeViewParts.SelectedNode;
-      if (parent.ImageIndex != 1
+      if (parent == null || parent.ImageIndex != 1
         && parent.ImageIndex != 4) { 
         return;
       }
@@ -156,7 +158,7 @@ namespace O8XEditor {
 
     private void buttonAddChoose_Click(object sender, EventArgs e) {
       var parent = treeViewParts.SelectedNode;
-      if (parent.ImageIndex != 1
+      if (parent == null || parent.ImageIndex != 1
         && parent.ImageIndex != 4) {
         return;
       }
@@ -170,7 +172,7 @@ namespace O8XEditor {
 
     private void buttonAddChoice_Click(object sender, EventArgs e) {
       var parent = treeViewParts.SelectedNode;
-      if (parent.ImageIndex != 3) {
+      if (parent == null || parent.ImageIndex != 3) {
         return;
       }
       parent.Nodes.Add(new TreeNode("Choice", 4, 0));
@@ -179,6 +181,7 @@ namespace O8XEditor {
 
     private void buttonRemove_Click(object sender, EventArgs e) { 
       var node = treeViewParts.SelectedNode;
+      if (node == null) { return; }
       var nodes = node.Parent == null ? treeViewParts.Nodes : node.Parent.Nodes;
       nodes.Remove(node);
     }
@@ -186,7 +189,7 @@ namespace O8XEditor {
     private void buttonDown_Click(object sender, EventArgs e) { 
       var node = treeViewParts.SelectedNode;
       TreeNode tempNode;
-      if ((tempNode = node.NextNode) != null) { 
+      if (node != null && (tempNode = node.NextNode) != null) { 
         var nodes = node.Parent != null ? node.Parent.Nodes : treeViewParts.Nodes;
         nodes.Remove(tempNode);
         nodes.Insert(node.Index, tempNode);
@@ -196,7 +199,7 @@ namespace O8XEditor {
     private void buttonUp_Click(object sender, EventArgs e) { 
       var node = treeViewParts.SelectedNode;
       TreeNode tempNode;
-      if ((tempNode = node.PrevNode) != null) { 
+      if (node != null && (tempNode = node.PrevNode) != null) { 
         var nodes = node.Parent != null ? node.Parent.Nodes : treeViewParts.Nodes;
         nodes.Remove(tempNode);
         nodes.Insert(node.Index + 1, tempNode);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Serialization;
 
@@ -50,11 +51,11 @@ namespace O8XEditor
 			get
 			{
 				if (string.IsNullOrEmpty(this.ProbabilityString)) return 1.0;
-				return double.Parse(this.ProbabilityString);
+				return double.Parse(this.ProbabilityString, CultureInfo.InvariantCulture);
 			}
 			set
 			{
-				this.ProbabilityString = value.ToString();
+				this.ProbabilityString = value.ToString(CultureInfo.InvariantCulture);
 			}
 		}
 

@@ -30,10 +30,10 @@ namespace O8XEditor
 
         public static void UnPack(string zipFile, string folder)
         {
-            var zip = new Ionic.Zip.ZipFile(zipFile);
-
-            zip.ExtractAll(folder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
-            zip.Dispose();
+            using (var zip = new Ionic.Zip.ZipFile(zipFile))
+            {
+                zip.ExtractAll(folder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+            }
         }
     }
 }

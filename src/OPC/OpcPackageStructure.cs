@@ -72,8 +72,8 @@ namespace O8XEditor.OPC
 				relationshipsReverse[subjectRelative].Add(subject);
 				if(fiTarget.Exists)
 				{
-					fiRels = new FileInfo(location.FullName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + fiTarget.Name + ".rels");
-					if (fiRels.Exists)
+					fiRels = new FileInfo(fiTarget.DirectoryName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + fiTarget.Name + ".rels");
+					if (fiRels.Exists && !relationships.ContainsKey(subjectRelative))
 					{
 						OpenRels(fiRels, subjectRelative);
 					}
@@ -88,12 +88,15 @@ namespace O8XEditor.OPC
 		{
 			DirectoryInfo di = new DirectoryInfo(location.FullName + "\\_rels");
 			FileInfo firels = new FileInfo(di.FullName + "\\.rels");
+			saved.Clear();
 			SaveRels(firels, string.Empty);
 		}
 
+		private HashSet<string> saved = new HashSet<string>();
 		public void SaveRels(FileInfo firels, string subject)
 		{
 			OpcRelationshipCollection col = relationships[subject];
+			firels.Directory.Create();
 			FileStream fs = firels.Open(FileMode.Create, FileAccess.Write);
 			OpcXmlWriter xw = new OpcXmlWriter(XmlWriter.Create(fs, xws));
 
@@ -108,9 +111,9 @@ namespace O8XEditor.OPC
 			{
 				fiTarget = new FileInfo(location.FullName + rel.Target);
 				subjectRelative = location.GetRelativePathTo(fiTarget);
-				if(relationships.ContainsKey(subjectRelative))
+				if(relationships.ContainsKey(subjectRelative) && saved.Add(subjectRelative))
 				{
-					fiRels = new FileInfo(location.FullName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + fiTarget.Name + ".rels");
+					fiRels = new FileInfo(fiTarget.DirectoryName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + fiTarget.Name + ".rels");
 					SaveRels(fiRels, subjectRelative);
 				}
 			}
@@ -232,10 +235,10 @@ namespace O8XEditor.OPC
 		public static Guid GetGuidFromOpcId(string opcid)
 		{
 			return new Guid(string.Concat(opcid.Substring(1, 8)
-				, opcid.Substring(10, 4)
-				, opcid.Substring(15, 4)
-				, opcid.Substring(20, 4)
-				, opcid.Substring(25, 12)
+				, opcid.Substring(9, 4)
+				, opcid.Substring(13, 4)
+				, opcid.Substring(17, 4)
+				, opcid.Substring(21, 12)
 				));
 		}
 

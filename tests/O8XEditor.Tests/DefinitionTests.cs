@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using O8XEditor;
 using O8XEditor.OPC;
 using Xunit;
@@ -17,6 +19,7 @@ namespace O8XEditor.Tests
         {
             using (var s = new Sample())
             {
+                s.Write("game/_rels/.rels", Sample.Rels("/game.xml|def", "/game.xml|again"));
                 var package = new OpcPackageStructure(s.Game);
                 package.Open();
                 var definition = new FileInfo(s.GameXml);
@@ -34,6 +37,8 @@ namespace O8XEditor.Tests
                 Assert.Equal(new[] { "r2", "r3", "r1" }, reopened.GetRelationships("game.xml").Relationships.Select(r => r.Id));
                 Assert.Equal(Path.Combine(s.Game, "table", "board.png"), reopened.GetRelatedFile(definition, "r1").FullName);
                 Assert.Contains("Target=\"/card/front.png\"", File.ReadAllText(Path.Combine(s.Game, "_rels", "game.xml.rels")));
+                var card = new Guid(Sample.CardId);
+                Assert.Equal(card, OpcPackageStructure.GetGuidFromOpcId(OpcPackageStructure.GetOpcIdFromGuid(card, "C")));
             }
         }
 
@@ -80,25 +85,35 @@ namespace O8XEditor.Tests
         [Fact]
         public void SetDefinitionSavesAndLoadsWithItsContent()
         {
-            using (var s = new Sample())
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
             {
-                var fi = new FileInfo(s.SetXml);
-                O8SSet set = O8SSet.LoadFromFile(fi);
-                set.Markers.Markers.Add(new O8SMarker { Id = Guid.NewGuid(), Name = "Token" });
-                var choose = new O8SOptionList();
-                choose.Options.Add(new O8SOption { Probablility = 0.25, Children = { new O8SPick { Quantity = "1", FilterKey = "Rarity", FilterValue = "Rare" } } });
-                set.Packs.Packs.Add(new O8SPack { Id = Guid.NewGuid(), Name = "Booster", Children = { new O8SPick { Quantity = "3" }, choose } });
-                set.Cards.Cards[0]["Flavor"] = "red";
-                set.SaveToFile(fi);
+                using (var s = new Sample())
+                {
+                    var fi = new FileInfo(s.SetXml);
+                    O8SSet set = O8SSet.LoadFromFile(fi);
+                    set.Markers.Markers.Add(new O8SMarker { Id = Guid.NewGuid(), Name = "Token" });
+                    var choose = new O8SOptionList();
+                    choose.Options.Add(new O8SOption { Probablility = 0.25, Children = { new O8SPick { Quantity = "1", FilterKey = "Rarity", FilterValue = "Rare" } } });
+                    set.Packs.Packs.Add(new O8SPack { Id = Guid.NewGuid(), Name = "Booster", Children = { new O8SPick { Quantity = "3" }, choose } });
+                    set.Cards.Cards[0]["Flavor"] = "red";
+                    set.SaveToFile(fi);
 
-                O8SSet again = O8SSet.LoadFromFile(fi);
-                Assert.Equal(new[] { "2", "red" }, new[] { again.Cards.Cards[0]["Cost"], again.Cards.Cards[0]["Flavor"] });
-                Assert.Equal("Token", again.Markers.Markers.Single().Name);
-                O8SPack pack = again.Packs.Packs.Single();
-                Assert.Equal("3", ((O8SPick)pack.Children[0]).Quantity);
-                O8SOption option = ((O8SOptionList)pack.Children[1]).Options.Single();
-                Assert.Equal(0.25, option.Probablility);
-                Assert.Equal("Rare", ((O8SPick)option.Children.Single()).FilterValue);
+                    O8SSet again = O8SSet.LoadFromFile(fi);
+                    Assert.Equal(new[] { "2", "red" }, new[] { again.Cards.Cards[0]["Cost"], again.Cards.Cards[0]["Flavor"] });
+                    Assert.Equal("Token", again.Markers.Markers.Single().Name);
+                    O8SPack pack = again.Packs.Packs.Single();
+                    Assert.Equal("3", ((O8SPick)pack.Children[0]).Quantity);
+                    O8SOption option = ((O8SOptionList)pack.Children[1]).Options.Single();
+                    Assert.Equal(0.25, option.Probablility);
+                    Assert.Contains("probability=\"0.25\"", File.ReadAllText(s.SetXml));
+                    Assert.Equal("Rare", ((O8SPick)option.Children.Single()).FilterValue);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
@@ -109,10 +124,12 @@ namespace O8XEditor.Tests
             {
                 Image image = ImageLoader.ImageFromFile(s.Image("game/card/a.png"));
                 Assert.Equal(new Size(6, 8), image.Size);
-                string hdPhoto = s.Write("game/card/b.wdp", "not an image");
                 // Mono has no WPF: the HD Photo path ends where the decoder's assembly is loaded.
-                var error = Assert.ThrowsAny<Exception>(() => ImageLoader.ImageFromFile(hdPhoto));
-                Assert.Contains("PresentationCore", error.Message);
+                foreach (string hdPhoto in new[] { s.Write("game/card/b.wdp", "not an image"), s.Write("game/card/c.WDP", "not an image") })
+                {
+                    var error = Assert.ThrowsAny<Exception>(() => ImageLoader.ImageFromFile(hdPhoto));
+                    Assert.Contains("PresentationCore", error.Message);
+                }
             }
         }
     }

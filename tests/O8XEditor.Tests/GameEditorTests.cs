@@ -62,6 +62,11 @@ namespace O8XEditor.Tests
             Assert.Equal(32, project.Game.MarkerSize);
             Assert.NotEqual(new Guid(Sample.GameId), project.Game.Id);
             Assert.Equal(Priv.Get<MaskedTextBox>(control, "textBoxGameGuid").Text, project.Game.Id.ToString());
+
+            Guid id = project.Game.Id;
+            Priv.Get<MaskedTextBox>(control, "textBoxGameGuid").Text = "zz";
+            control.SaveChanges();
+            Assert.Equal(id, project.Game.Id);
         }
 
         [Fact]
@@ -133,9 +138,11 @@ namespace O8XEditor.Tests
             Priv.Get<TextBox>(control, "textBoxPlayerSummary").Text = "{#Deck}";
             var counters = Priv.Get<CountersControl>(control, "countersPlayer");
             ChooseImage(() => Priv.Call(counters, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(5, 0)));
+            Priv.Get<DataGridView>(counters, "dataGridView1").Rows.Add("Life");
             control.SaveChanges();
             Assert.Equal("{#Deck}", project.Game.Player.Summary);
-            O8GCounter counter = project.Game.Player.Counters.Single();
+            Assert.Equal(0, project.Game.Player.Counters[1].DefaultValue);
+            O8GCounter counter = project.Game.Player.Counters[0];
             Assert.Equal(20, counter.DefaultValue);
             Assert.Equal(Path.Combine(s.Game, "counters", "pic.png"), Related(counter.Icon).FullName);
         }
@@ -315,6 +322,7 @@ namespace O8XEditor.Tests
 
             list.SelectedItem = "r3";
             editor.Text = "x = 1";
+            list.SelectedIndex = -1;
             list.SelectedItem = "r4";
             editor.Text = "y = 2";
             control.SaveChanges();

@@ -116,6 +116,10 @@ namespace O8XEditor.Tests
             Assert.Equal("c1.png", Related(OpcPackageStructure.GetOpcIdFromGuid(id, "C")).Name);
             control.SaveData();
             Assert.Equal(id, project.Set.Cards.Cards[0].Id);
+
+            Priv.Get<TextBox>(cards, "textBoxGuid").Text = string.Empty;
+            Priv.Click(cards, "buttonNavNext_Click");
+            Assert.Equal(id, project.Set.Cards.Cards[0].Id);
         }
 
         [Fact]
@@ -166,6 +170,27 @@ namespace O8XEditor.Tests
             var options = ((O8SOptionList)saved.Children[1]).Options;
             Assert.Equal(new[] { 0.6, 0.4 }, options.Select(o => o.Probablility));
             Assert.Equal("1 x Rarity=Rare", options[0].Children.Single().ToString());
+        }
+
+        [Fact]
+        public void ButtonsNeedASelectionAndPartsLeftBlankAreSaved()
+        {
+            var packaging = Part<O8SPackagingControl>("o8SPackagingControl1", "NodePackaging");
+            TreeView tree = Priv.Get<TreeView>(packaging, "treeViewParts");
+            foreach (string button in new[] { "buttonAddPick_Click", "buttonAddChoose_Click", "buttonAddChoice_Click", "buttonRemove_Click", "buttonDown_Click", "buttonUp_Click" })
+            {
+                Priv.Click(packaging, button);
+            }
+            Priv.Click(packaging, "buttonAddPack_Click");
+            Priv.Click(packaging, "buttonAddPick_Click");
+            Priv.Click(packaging, "buttonAddChoose_Click");
+            tree.SelectedNode = tree.Nodes[0].Nodes[1].Nodes[0];
+            form.SaveCurrentProject();
+
+            O8SPack saved = O8SSet.LoadFromFile(project.SetDefinitionFile).Packs.Packs.Single();
+            Assert.Equal("Pack", saved.Name);
+            Assert.Equal(string.Empty, ((O8SPick)saved.Children[0]).Quantity);
+            Assert.Equal(new[] { 1.0, 1.0 }, ((O8SOptionList)saved.Children[1]).Options.Select(o => o.Probablility));
         }
 
         [Fact]
