@@ -101,7 +101,7 @@ namespace O8XEditor.OPC
 			OpcXmlWriter xw = new OpcXmlWriter(XmlWriter.Create(fs, xws));
 
 			serRels.Serialize(xw, col, ns);
-			xw.Flose();
+			xw.Close();
 			fs.Close();
 
 			FileInfo fiTarget;

@@ -15,15 +15,6 @@ namespace O8XEditor.OPC
 			this.writer = writer;
 		}
 
-		/// <summary>
-		/// Flush, then close.
-		/// </summary>
-		public void Flose()
-		{
-			this.writer.Flush();
-			this.writer.Close();
-		}
-
 		public override WriteState WriteState { get { return this.writer.WriteState; } }
 		public override XmlWriterSettings Settings { get { return this.writer.Settings; } }
 		public override void Close() { this.writer.Close(); }
