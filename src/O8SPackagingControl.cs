@@ -56,7 +56,7 @@ namespace O8XEditor {
       string[] chooseData;
       foreach (var choice in data.Options) { 
         node = new TreeNode();
-        chooseData = new[] { (choice.Probablility * 100).ToString() };
+        chooseData = new[] { (choice.Probability * 100).ToString() };
         node.ImageIndex = 4;
         node.Text = string.Format(PatternChoice, chooseData);
         nodes.Add(node);
@@ -110,7 +110,7 @@ namespace O8XEditor {
       foreach (TreeNode partNode in nodes) { 
         if (!lookupPackage.TryGetValue(partNode, out chooseData)) { chooseData = new[] { string.Empty }; }
         option = new O8SOption();
-        if (double.TryParse(chooseData[0], out probability)) { option.Probablility = probability/100; }
+        if (double.TryParse(chooseData[0], out probability)) { option.Probability = probability/100; }
         choose.Options.Add(option);
         SaveBasePickData(option.Children, partNode.Nodes);
       }

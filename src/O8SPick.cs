@@ -46,7 +46,7 @@ namespace O8XEditor
 
 
 		[XmlIgnore]
-		public double Probablility
+		public double Probability
 		{
 			get
 			{
@@ -66,7 +66,7 @@ namespace O8XEditor
 
 		override public string ToString()
 		{
-			return string.Format("probability {0}% ({1} parts)", this.Probablility * 100.0, this.Children.Count);
+			return string.Format("probability {0}% ({1} parts)", this.Probability * 100.0, this.Children.Count);
 		}
 	}
 }

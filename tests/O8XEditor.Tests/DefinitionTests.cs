@@ -95,7 +95,7 @@ namespace O8XEditor.Tests
                     O8SSet set = O8SSet.LoadFromFile(fi);
                     set.Markers.Markers.Add(new O8SMarker { Id = Guid.NewGuid(), Name = "Token" });
                     var choose = new O8SOptionList();
-                    choose.Options.Add(new O8SOption { Probablility = 0.25, Children = { new O8SPick { Quantity = "1", FilterKey = "Rarity", FilterValue = "Rare" } } });
+                    choose.Options.Add(new O8SOption { Probability = 0.25, Children = { new O8SPick { Quantity = "1", FilterKey = "Rarity", FilterValue = "Rare" } } });
                     set.Packs.Packs.Add(new O8SPack { Id = Guid.NewGuid(), Name = "Booster", Children = { new O8SPick { Quantity = "3" }, choose } });
                     set.Cards.Cards[0]["Flavor"] = "red";
                     set.SaveToFile(fi);
@@ -106,7 +106,7 @@ namespace O8XEditor.Tests
                     O8SPack pack = again.Packs.Packs.Single();
                     Assert.Equal("3", ((O8SPick)pack.Children[0]).Quantity);
                     O8SOption option = ((O8SOptionList)pack.Children[1]).Options.Single();
-                    Assert.Equal(0.25, option.Probablility);
+                    Assert.Equal(0.25, option.Probability);
                     Assert.Contains("probability=\"0.25\"", File.ReadAllText(s.SetXml));
                     Assert.Equal("Rare", ((O8SPick)option.Children.Single()).FilterValue);
                 }

@@ -168,7 +168,7 @@ namespace O8XEditor.Tests
             Assert.Equal("Booster", saved.Name);
             Assert.Equal("10", ((O8SPick)saved.Children[0]).Quantity);
             var options = ((O8SOptionList)saved.Children[1]).Options;
-            Assert.Equal(new[] { 0.6, 0.4 }, options.Select(o => o.Probablility));
+            Assert.Equal(new[] { 0.6, 0.4 }, options.Select(o => o.Probability));
             Assert.Equal("1 x Rarity=Rare", options[0].Children.Single().ToString());
         }
 
@@ -190,7 +190,7 @@ namespace O8XEditor.Tests
             O8SPack saved = O8SSet.LoadFromFile(project.SetDefinitionFile).Packs.Packs.Single();
             Assert.Equal("Pack", saved.Name);
             Assert.Equal(string.Empty, ((O8SPick)saved.Children[0]).Quantity);
-            Assert.Equal(new[] { 1.0, 1.0 }, ((O8SOptionList)saved.Children[1]).Options.Select(o => o.Probablility));
+            Assert.Equal(new[] { 1.0, 1.0 }, ((O8SOptionList)saved.Children[1]).Options.Select(o => o.Probability));
         }
 
         [Fact]
