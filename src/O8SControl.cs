@@ -27,10 +27,10 @@ namespace O8XEditor {
         /// The public SetNameChanged event stores its handlers in this private delegate, so
         /// O8SControl_SetNameChanged can invoke them.
         /// </summary>
-        private event EventHandler h;
+        private event EventHandler setNameChanged;
         public event EventHandler SetNameChanged {
-            add { h += value; }
-            remove { h -= value; }
+            add { setNameChanged += value; }
+            remove { setNameChanged -= value; }
         }
 
         public O8SControl() {
@@ -155,8 +155,8 @@ namespace O8XEditor {
         /// </summary>
         void O8SControl_SetNameChanged(object sender, EventArgs e) {
             // Guards against raising the event when nobody has subscribed.
-            if(this.h != null) {
-                this.h(this, e);
+            if(this.setNameChanged != null) {
+                this.setNameChanged(this, e);
             }
         }
 
