@@ -34,7 +34,7 @@ namespace O8XEditor
             this.openFileDialog1.InitialDirectory = this.folder;
             if (DialogResult.OK == this.openFileDialog1.ShowDialog()) {
                 var fi = new System.IO.FileInfo( this.openFileDialog1.FileName);
-                if (!ImageLoader.GreenExt.Contains(fi.Extension.ToLowerInvariant()) && !ImageLoader.RedExt.Contains(fi.Extension.ToLowerInvariant())) {
+                if (!ImageLoader.PngJpegExt.Contains(fi.Extension.ToLowerInvariant()) && !ImageLoader.HdPhotoExt.Contains(fi.Extension.ToLowerInvariant())) {
                     DialogResult dr =
                         MessageBox.Show(
                             "You have selected a file type that this program either doesn't know or doesn't like.\nYou may proceed and this program will try to accomodate your choice but it is recommended to stick to the suggested image formats.\nDo you want to open it anyway?",

@@ -21,10 +21,10 @@ namespace O8XEditor
 
     public static class ImageLoader
     {
-        public static readonly ReadOnlyCollection<string> GreenExt =
+        public static readonly ReadOnlyCollection<string> PngJpegExt =
             new List<string> { ".png", ".jpg", ".jpeg", ".jpe" }.AsReadOnly();
 
-        public static readonly ReadOnlyCollection<string> RedExt =
+        public static readonly ReadOnlyCollection<string> HdPhotoExt =
             new List<string> { ".hdp", ".wdp", ".jxr" }.AsReadOnly();
 
         public static Image ImageFromFile( string file)
@@ -36,7 +36,7 @@ namespace O8XEditor
 
         public static Image ImageFromFile(FileInfo fi)
         {
-            if (RedExt.Contains(fi.Extension.ToLowerInvariant())) {
+            if (HdPhotoExt.Contains(fi.Extension.ToLowerInvariant())) {
                 return HdPhotoLoader.BitmapFromUri(fi.FullName);
             }
             else {
