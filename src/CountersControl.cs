@@ -42,7 +42,7 @@ namespace O8XEditor {
 			
 			foreach (O8GCounter o8Counter in counters) {
 				FileInfo fi = o8Counter.Icon == null ? null : package.GetRelatedFile(project.GameDefinitionFile, o8Counter.Icon);
-				Image image = fi == null ? null : ImageLoader.ImageFromFile(fi);;
+				Image image = fi == null ? null : ImageLoader.ImageFromFile(fi);
 				dataGridView1.Rows.Add(o8Counter.Name, o8Counter.DefaultValue, o8Counter.Reset, o8Counter.Icon, image);
 			}
 		}

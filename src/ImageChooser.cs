@@ -90,8 +90,7 @@ namespace O8XEditor
             }
             set {
                 this.listViewImages.SelectedIndices.Add(this.list.IndexOf(value));
-                System.Drawing.Image img = ImageLoader.ImageFromFile(value.filename);
-                this.pictureBoxPreview.Image = img;
+                this.pictureBoxPreview.Image = ImageLoader.ImageFromFile(value.filename);
             }
         }
 
@@ -175,8 +174,7 @@ namespace O8XEditor
                 string replaceID = package.ReplaceRelatedFile(fi, currentID, file, pattern, "http://schemas.octgn.org/picture");
 
                 if (picturebox != null) {
-                    System.Drawing.Image image2 = ImageLoader.ImageFromFile(file);
-                    picturebox.Image = image2;
+                    picturebox.Image = ImageLoader.ImageFromFile(file);
                 }
 
                 return replaceID;
@@ -227,8 +225,7 @@ namespace O8XEditor
                 string replaceID = package.ReplaceRelatedFile(fi, currentID, file, pattern, "http://schemas.octgn.org/picture");
 
                 if (cell != null) {
-                    System.Drawing.Image image2 = ImageLoader.ImageFromFile(file);
-                    cell.Value = image2;
+                    cell.Value = ImageLoader.ImageFromFile(file);
                 }
 
                 return replaceID;

@@ -29,9 +29,7 @@ namespace O8XEditor
 
         public static Image ImageFromFile( string file)
         {
-            var fi = new FileInfo(file);
-
-            return ImageFromFile(fi);
+            return ImageFromFile(new FileInfo(file));
         }
 
         public static Image ImageFromFile(FileInfo fi)

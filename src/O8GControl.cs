@@ -387,8 +387,7 @@ namespace O8XEditor
 
         private void buttonGenerateGameGuid_Click(object sender, EventArgs e)
         {
-            Guid randGuid = Guid.NewGuid();
-            this.textBoxGameGuid.Text = randGuid.ToString();
+            this.textBoxGameGuid.Text = Guid.NewGuid().ToString();
         }
 
         private void scintilla1_CharAdded(object sender, ScintillaNet.CharAddedEventArgs e)

@@ -46,10 +46,10 @@ namespace O8XEditor
 					}
 				}
 				// Create a new property
-				O8SPropertyValue val2 = new O8SPropertyValue();
-				val2.Name = key;
-                val2.Value = value;
-				Properties.Add(val2);				
+				O8SPropertyValue property = new O8SPropertyValue();
+				property.Name = key;
+                property.Value = value;
+				Properties.Add(property);				
 			}
 		}
 

@@ -353,10 +353,9 @@ namespace O8XEditor
 
         private void buttonGuidNew_Click(object sender, EventArgs e)
         {
-            var g = Guid.NewGuid();
             // Setting the text raises TextChanged, so on an existing card the picture relation
             // follows the new id.
-            this.textBoxGuid.Text = g.ToString();
+            this.textBoxGuid.Text = Guid.NewGuid().ToString();
         }
 
         private void ButtonChooseImageClick(object sender, EventArgs e)

@@ -131,9 +131,8 @@ namespace O8XEditor {
             }
             if(e.ColumnIndex == 2) {
                 // New Guid Button
-                Guid id = System.Guid.NewGuid();
                 // The id is stored as a string. SaveData and the icon button both parse it back.
-                this.dataGridViewMarkers.Rows[e.RowIndex].Cells[1].Value = id.ToString();
+                this.dataGridViewMarkers.Rows[e.RowIndex].Cells[1].Value = Guid.NewGuid().ToString();
             }
             else if(e.ColumnIndex == 4) {
                 // Image Button

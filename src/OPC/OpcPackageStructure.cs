@@ -229,8 +229,7 @@ namespace O8XEditor.OPC
 
 		public static string GetOpcIdFromGuid(Guid guid, string prefix)
 		{
-			string ret = prefix + guid.ToString().Replace("-", "");
-			return ret;
+			return prefix + guid.ToString().Replace("-", "");
 		}
 		public static Guid GetGuidFromOpcId(string opcid)
 		{
