@@ -72,7 +72,7 @@ namespace O8XEditor.OPC
 				relationshipsReverse[subjectRelative].Add(subject);
 				if(fiTarget.Exists)
 				{
-					fiRels = new FileInfo(fiTarget.DirectoryName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + fiTarget.Name + ".rels");
+					fiRels = GetRelsFile(fiTarget);
 					if (fiRels.Exists && !relationships.ContainsKey(subjectRelative))
 					{
 						OpenRels(fiRels, subjectRelative);
@@ -113,10 +113,18 @@ namespace O8XEditor.OPC
 				subjectRelative = location.GetRelativePathTo(fiTarget);
 				if(relationships.ContainsKey(subjectRelative) && saved.Add(subjectRelative))
 				{
-					fiRels = new FileInfo(fiTarget.DirectoryName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + fiTarget.Name + ".rels");
+					fiRels = GetRelsFile(fiTarget);
 					SaveRels(fiRels, subjectRelative);
 				}
 			}
+		}
+
+		/// <summary>
+		/// The relationships of a part lie in the _rels folder beside it, e.g. cards\_rels\a.xml.rels.
+		/// </summary>
+		private static FileInfo GetRelsFile(FileInfo part)
+		{
+			return new FileInfo(part.DirectoryName + Path.DirectorySeparatorChar + "_rels" + Path.DirectorySeparatorChar + part.Name + ".rels");
 		}
 
 		public DirectoryInfo Location { get { return this.location; } }
